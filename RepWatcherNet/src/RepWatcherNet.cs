@@ -19,8 +19,7 @@ private void fWLDelegate(object p0, System.IO.FileSystemEventArgs p1)
 public override object GetDelegate()
 	{
 	// Wrapping the private method lets a FileSystemWatcher event route into ExecuteDelegate.
-	FileSystemEventHandler vRetour = new FileSystemEventHandler(fWLDelegate);
-	return vRetour;
+	return new FileSystemEventHandler(fWLDelegate);
 	}
 }
 
@@ -36,8 +35,7 @@ private void fWLDelegate(object p0, System.IO.RenamedEventArgs p1)
 
 public override object GetDelegate()
 	{
-	RenamedEventHandler vRetour = new RenamedEventHandler(fWLDelegate);
-	return vRetour;
+	return new RenamedEventHandler(fWLDelegate);
 	}
 }
 

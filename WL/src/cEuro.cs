@@ -79,10 +79,9 @@ namespace WL
 			m_clClasseWDL.AppelMethodeInstance("EuroTauxChange", 1);
 			
 			//Récupère la valeur de retour
-			object attrRetour = CClasseWDL.pGetReturnedValue(typeof(double));
 			// The value from pGetReturnedValue is typed as object, so it is converted to double
 			// before the cast; a direct unbox would throw if the stored type differed.
-			return (double)System.Convert.ChangeType(attrRetour, typeof(double));
+			return (double)Convert.ChangeType(CClasseWDL.pGetReturnedValue(typeof(double)), typeof(double));
 		}
 		
 		/// <summary>Méthode</summary>
@@ -96,8 +95,7 @@ namespace WL
 			m_clClasseWDL.AppelMethodeInstance("EuroLibelle", 1);
 			
 			//Récupère la valeur de retour
-			object attrRetour = CClasseWDL.pGetReturnedValue(typeof(string));
-			return (string)System.Convert.ChangeType(attrRetour, typeof(string));
+			return (string)Convert.ChangeType(CClasseWDL.pGetReturnedValue(typeof(string)), typeof(string));
 		}
 		
 		/// <summary>Méthode</summary>
@@ -110,10 +108,9 @@ namespace WL
 			m_clClasseWDL.AppelMethodeInstance("ListeDevise", 1);
 			
 			//Récupère la valeur de retour
-			object attrRetour = CClasseWDL.pGetReturnedValue(typeof(string));
 			// ListeDevise adds no parameters, yet PrepareAppel is still called so that no
 			// parameters from an earlier call are passed.
-			return (string)System.Convert.ChangeType(attrRetour, typeof(string));
+			return (string)Convert.ChangeType(CClasseWDL.pGetReturnedValue(typeof(string)), typeof(string));
 		}
 		
 		/// <summary>Méthode</summary>
@@ -130,8 +127,7 @@ namespace WL
 			m_clClasseWDL.AppelMethodeInstance("ConvertMonnaie", 1);
 			
 			//Récupère la valeur de retour
-			object attrRetour = CClasseWDL.pGetReturnedValue(typeof(double));
-			return (double)System.Convert.ChangeType(attrRetour, typeof(double));
+			return (double)Convert.ChangeType(CClasseWDL.pGetReturnedValue(typeof(double)), typeof(double));
 		}
 		
 		/// <summary>Méthode</summary>
