@@ -1,18 +1,17 @@
 using System.IO;
-using WL;
 
 namespace WL
 {
 
 public class CWLDelegate_void_FileSystemEventHandler_object_System_IO_FileSystemEventArgs : CWDDelegateWL
 {
-private void fWLDelegate(object p0, System.IO.FileSystemEventArgs p1)
+private void fWLDelegate(object sender, FileSystemEventArgs e)
 	{
 	// Slot count must match the two AddParam calls that follow, so the callback receives exactly
 	// the sender and the event details.
 	PrepareAppel(2);
-	AddParam(p0);
-	AddParam(p1);
+	AddParam(sender);
+	AddParam(e);
 	ExecuteDelegate(null);
 	}
 
@@ -25,11 +24,11 @@ public override object GetDelegate()
 
 public class CWLDelegate_void_RenamedEventHandler_object_System_IO_RenamedEventArgs : CWDDelegateWL
 {
-private void fWLDelegate(object p0, System.IO.RenamedEventArgs p1)
+private void fWLDelegate(object sender, RenamedEventArgs e)
 	{
 	PrepareAppel(2);
-	AddParam(p0);
-	AddParam(p1);
+	AddParam(sender);
+	AddParam(e);
 	ExecuteDelegate(null);
 	}
 
