@@ -37,7 +37,7 @@ namespace WL
 			//Prépare le passage des paramètres
 			CClasseWDL.PrepareAppel();
 			
-			//Alloue l'instance required
+			//Alloue l'instance requise
 			m_clClasseWDL.AlloueInstance(m_nIdentifier, "cEuro");
 		}
 		
@@ -50,7 +50,7 @@ namespace WL
 			// WLanguage constructor's parameter order.
 			CClasseWDL.AddParam(_DeviseSource);
 			
-			//Alloue l'instance required
+			//Alloue l'instance requise
 			m_clClasseWDL.AlloueInstance(m_nIdentifier, "cEuro");
 		}
 		
@@ -64,7 +64,7 @@ namespace WL
 			CClasseWDL.AddParam(_DeviseSource);
 			CClasseWDL.AddParam(_DeviseCible);
 			
-			//Alloue l'instance required
+			//Alloue l'instance requise
 			m_clClasseWDL.AlloueInstance(m_nIdentifier, "cEuro");
 		}
 		
@@ -102,14 +102,14 @@ namespace WL
 		public string ListeDevise()
 		{
 			//Prépare le passage des paramètres
+			// ListeDevise adds no parameters, yet PrepareAppel is still called so that no
+			// parameters from an earlier call are passed.
 			CClasseWDL.PrepareAppel();
 			
 			//Appelle la classe WD
 			m_clClasseWDL.AppelMethodeInstance("ListeDevise", 1);
 			
 			//Récupère la valeur de retour
-			// ListeDevise adds no parameters, yet PrepareAppel is still called so that no
-			// parameters from an earlier call are passed.
 			return (string)Convert.ChangeType(CClasseWDL.pGetReturnedValue(typeof(string)), typeof(string));
 		}
 		
@@ -135,11 +135,11 @@ namespace WL
 		{
 			//Prépare le passage des paramètres
 			CClasseWDL.PrepareAppel();
-			// Methods with no return value pass 0 to AppelMethodeInstance and read no return
-			// value.
 			CClasseWDL.AddParam(_Decimales);
 			
 			//Appelle la classe WD
+			// Methods with no return value pass 0 to AppelMethodeInstance and read no return
+			// value.
 			m_clClasseWDL.AppelMethodeInstance("FixeNbDecimales", 0);
 		}
 		
